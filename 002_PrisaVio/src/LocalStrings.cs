@@ -1,0 +1,12 @@
+namespace PrisaVio
+{	
+	using Android.App;
+	
+	internal class LocalStrings
+	{
+		public static string GetString(int resource_id)
+		{
+			return Application.Context.GetString(resource_id);
+		}
+	}
+}
