@@ -3,7 +3,6 @@ using Android.App;
 using Android.Widget;
 using Android.OS;
 using Android.Content;
-using Android.Graphics;
 
 namespace PrisaVio
 {

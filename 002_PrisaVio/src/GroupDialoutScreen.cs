@@ -8,11 +8,9 @@ using Android.Views;
 using Android.Widget;
 using Android.Provider;
 using Android.Database;
-using Android.Telephony;
 
 using CommonServices.SelvabexServiceUser;
 using Uri = Android.Net.Uri;
-using AndroidPluginCommon;
 
 namespace PrisaVio
 {

@@ -7,7 +7,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Uri = Android.Net.Uri;
-using AndroidPluginCommon;
 
 namespace PrisaVio
 {

@@ -4,12 +4,10 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 
 using CommonServices.SelvabexServiceUser;
-using AndroidPluginCommon;
 
 using System.Text.RegularExpressions;
 

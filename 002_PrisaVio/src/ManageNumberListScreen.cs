@@ -86,7 +86,7 @@ namespace PrisaVio
         {
             // Names are compared with Equals, which is case-sensitive. A group with no matching
             // number is treated as not default.
-            foreach (UserNumber number in SessionData.MyPersistantData.NumberInfo.UserNumbers)
+            foreach (UserNumberInfo number in SessionData.MyPersistantData.NumberInfo.UserNumbers)
             {
                 if (number.Name.Equals(name) && number.IsDefault)
                 {

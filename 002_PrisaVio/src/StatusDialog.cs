@@ -5,8 +5,6 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Android.Webkit;
-using Android.Graphics.Drawables;
 
 using System.Net.Sockets;
 using System.Net;
