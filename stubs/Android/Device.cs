@@ -116,12 +116,12 @@ namespace Android
                 case "row":
                     var list = Usable<ListView>(top, arg);
                     Layout(top.Content);
-                    int row = Position(words, list.Rows.Count);
+                    int row = Position(rest, list.Rows.Count);
                     if (row >= 0) list.PerformItemClick(row);
                     break;
                 case "pick":
                     var spinner = Usable<Spinner>(top, arg);
-                    int choice = Position(words, spinner.Adapter == null ? 0 : spinner.Adapter.Count);
+                    int choice = Position(rest, spinner.Adapter == null ? 0 : spinner.Adapter.Count);
                     if (choice >= 0) spinner.SetSelection(choice, false);
                     break;
                 case "menu":
@@ -131,7 +131,7 @@ namespace Android
                         for (int i = 0; i < menu.Items.Count; i++) log.AppendLine("menu " + i + ": " + menu.Items[i].Title);
                     else
                     {
-                        int item = Position(words, menu.Items.Count);
+                        int item = Position(arg, menu.Items.Count);
                         if (item >= 0) top.OnOptionsItemSelected(menu.Items[item]);
                     }
                     break;
@@ -158,10 +158,10 @@ namespace Android
             }
         }
 
-        int Position(string[] words, int count)
+        int Position(string word, int count)
         {
             int n;
-            if (words.Length > 2 && int.TryParse(words[2], out n) && n >= 0 && n < count) return n;
+            if (int.TryParse(word, out n) && n >= 0 && n < count) return n;
             log.AppendLine("no such position (there are " + count + ")");
             return -1;
         }
