@@ -87,7 +87,7 @@ namespace PrisaVio
 		{
 			Intent callIntent = new Intent(Intent.ActionCall); 
 			callIntent.SetData(Uri.Parse("tel:" + Meeting.Number 
-				+ ",," + Meeting.Pin + "#"));
+				+ ",," + Meeting.Pin));
 			StartActivity(callIntent); 
 		}
 		

@@ -56,7 +56,7 @@ namespace PrisaVio
 					SessionData.AllUsersPersistantData = new PersistentData();
 				}
 				
-				else if (SessionData.AllUsersPersistantData.LoggedIn)
+				else if (SessionData.AllUsersPersistantData.LoggedIn || SessionData.AllUsersPersistantData.CredentialsSaved)
 				{
 					for (int i = 0; i < SessionData.AllUsersPersistantData.UsersData.Count; i ++)
 					{
