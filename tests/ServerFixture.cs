@@ -11,6 +11,7 @@ namespace PrisaVio.Tests
     {
         public readonly int Port;
         public readonly StringWriter Log = new StringWriter();
+        public readonly Accounts Accounts;
         readonly Server server;
 
         public ServerFixture() : this(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "accounts.txt")) { }
@@ -18,7 +19,8 @@ namespace PrisaVio.Tests
         internal ServerFixture(string accountsFile)
         {
             Port = FreePort();
-            server = new Server(Accounts.Load(accountsFile), Port, TextWriter.Synchronized(Log));
+            Accounts = Accounts.Load(accountsFile);
+            server = new Server(Accounts, Port, TextWriter.Synchronized(Log));
             server.Start();
         }
 

@@ -44,7 +44,8 @@ namespace Android
             PrefsDir = Path.Combine(dataDir, "shared_prefs");
             Directory.CreateDirectory(FilesDir);
             Directory.CreateDirectory(PrefsDir);
-            Resources = new Resources(app, Path.Combine(Path.GetDirectoryName(app.Location), "Resources"));
+            // The app's own folder, also where a test runner has shadow-copied the assembly.
+            Resources = new Resources(app, Path.Combine(Path.GetDirectoryName(new Uri(app.CodeBase).LocalPath), "Resources"));
         }
 
         public bool Running { get { return stack.Count > 0; } }
