@@ -159,10 +159,8 @@ namespace PrisaVio
 			if( !meeting.Pin.Contains("#") )
 				meeting.Pin += "#";
 			SessionData.MyPersistantData.AudioMeetings.Add(meeting);
-			// The list is saved before it is sorted, so the saved order may differ from the sorted
-			// order until the next save.
-			PersistentData.Save(this);
 			SessionData.MyPersistantData.AudioMeetings.Sort();
+			PersistentData.Save(this);
 			audioProfilesScreen.ReloadMeetingList();
 			this.Finish();
 		}
@@ -175,8 +173,8 @@ namespace PrisaVio
 			Meeting.Name = this.txtProfileName.Text;
 			Meeting.Number = this.txtProfileNumber.Text;
 			Meeting.Pin = this.txtProfilePin.Text;
-			PersistentData.Save(this);
 			SessionData.MyPersistantData.AudioMeetings.Sort();
+			PersistentData.Save(this);
 			audioProfilesScreen.ReloadMeetingList();
 			// Edits come from the join screen, so both that screen and the list must be reloaded.
 			joinAudioProfileScreen.ReloadMeetingData();
