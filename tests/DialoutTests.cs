@@ -16,7 +16,6 @@ namespace PrisaVio.Tests
         static Phone Open(ServerFixture server)
         {
             var phone = new Phone();
-            phone.Start();
             phone.AddressBook("Frida Gran|+46 70 555 0301", "Gus Hale", "Hana Ito|07700 900003", "Ivo Jansen|0046 70 555 0302");
             phone.LogIn(server, Anna, AnnaPassword);
             phone.Send("row settings_list 4");
