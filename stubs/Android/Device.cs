@@ -137,6 +137,7 @@ namespace Android
                     }
                     break;
                 case "press":
+                    if (dialogs.Count == 0) { log.AppendLine("no dialog is open"); break; }
                     var dialog = dialogs.Last() as AlertDialog;
                     string label = command.Substring(5).Trim();
                     var button = dialog == null ? default(KeyValuePair<string, EventHandler<DialogClickEventArgs>>)
