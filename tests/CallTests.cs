@@ -9,7 +9,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void CallMeBackAsksTheServiceToCallAndRemembersTheNumber()
         {
-            using (var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var server = new ServerFixture())
             using (var phone = new Phone())
             {
                 phone.LogIn(server, Anna, AnnaPassword);
@@ -37,7 +37,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void CallMeBackShowsARefusalAndLogsOutOnCode3()
         {
-            using (var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var server = new ServerFixture())
             using (var phone = new Phone())
             {
                 phone.LogIn(server, Anna, AnnaPassword);

@@ -25,7 +25,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void GroupDialOutCallsTheChosenGroupsAndContactsOnce()
         {
-            using (var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var server = new ServerFixture())
             using (var phone = Open(server))
             {
                 var screen = phone.Screen.Replace("\r", "");
@@ -52,7 +52,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void PhoneNumbersAreFormedWithTheCountryCodeWhereTheyLackOne()
         {
-            using (var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var server = new ServerFixture())
             using (var phone = Open(server))
             {
                 foreach (var row in new[] { 3, 5, 6 }) phone.Send("row GroupDialout_listView " + row);
@@ -64,7 +64,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void GroupDialOutLogsOutOnCode3()
         {
-            using (var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var server = new ServerFixture())
             using (var phone = Open(server))
             {
                 phone.Send("row GroupDialout_listView 0");
@@ -77,7 +77,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void ManageNumberListSendsTheCheckedGroupsAndKeepsThem()
         {
-            using (var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var server = new ServerFixture())
             using (var phone = new Phone())
             {
                 phone.LogIn(server, Anna, AnnaPassword);
@@ -99,7 +99,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void AFailedNumberListUpdateRestoresTheChecks()
         {
-            var server = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped));
+            var server = new ServerFixture();
             using (var phone = new Phone())
             {
                 phone.LogIn(server, Anna, AnnaPassword);

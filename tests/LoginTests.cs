@@ -117,7 +117,7 @@ namespace PrisaVio.Tests
         [Fact]
         public void ResultCode3WhileLoadingShowsSessionExpiredAndLogsOut()
         {
-            using (var own = new ServerFixture(AccountsFile.Write(AccountsFile.Shipped)))
+            using (var own = new ServerFixture())
             using (var phone = new Phone())
             {
                 phone.LogIn(own, Anna, AnnaPassword);

@@ -31,14 +31,12 @@ namespace Android.App
     public class Activity : Context
     {
         internal View Content;
-        internal bool Finished;
-        string title;
 
         public Intent Intent { get; set; }
         public ScreenOrientation RequestedOrientation { get; set; }
         public ActionBar ActionBar { get; } = new ActionBar();
         public MenuInflater MenuInflater { get { return new MenuInflater(this); } }
-        public string Title { get { return title; } set { title = value; } }
+        public string Title { get; set; }
 
         internal void PerformCreate() { OnCreate(null); }
 
@@ -56,7 +54,6 @@ namespace Android.App
 
         public void Finish()
         {
-            Finished = true;
             Device.Current.Finished(this);
         }
 

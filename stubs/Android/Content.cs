@@ -114,20 +114,22 @@ namespace Android.Content
         {
             var file = Path.Combine(Device.Current.DataDir, "contacts.txt");
             var contacts = File.Exists(file) ? File.ReadAllLines(file).Where(l => l.Trim().Length > 0).ToArray() : new string[0];
+            bool contactsTable = uri.ToString() == Android.Provider.ContactsContract.Contacts.ContentUri.ToString();
+            if (!contactsTable && uri.ToString() != Android.Provider.ContactsContract.Data.ContentUri.ToString())
+                throw new ArgumentException("Unknown URI " + uri);
             var rows = new List<Dictionary<string, string>>();
             for (int i = 0; i < contacts.Length; i++)
             {
                 string[] parts = contacts[i].Split('|');
                 string key = "contact" + (i + 1), name = parts[0].Trim(), number = parts.Length > 1 ? parts[1].Trim() : "";
-                if (uri.ToString() == Android.Provider.ContactsContract.Contacts.ContentUri.ToString())
+                if (contactsTable)
                     rows.Add(new Dictionary<string, string> { { "_id", (i + 1).ToString() }, { "display_name", name }, { "lookup", key } });
-                else if (uri.ToString() == Android.Provider.ContactsContract.Data.ContentUri.ToString())
+                else
                 {
                     rows.Add(new Dictionary<string, string> { { "lookup", key }, { "mimetype", "vnd.android.cursor.item/name" }, { "data1", name } });
                     if (number.Length > 0)
                         rows.Add(new Dictionary<string, string> { { "lookup", key }, { "mimetype", Android.Provider.ContactsContract.CommonDataKinds.Phone.ContentItemType }, { "data1", number } });
                 }
-                else throw new ArgumentException("Unknown URI " + uri);
             }
             if (selection != null)
             {

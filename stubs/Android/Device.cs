@@ -388,6 +388,7 @@ namespace Android
     /// <summary>The app's resources: ids named through its Resource class, read from its Resources folder.</summary>
     internal class Resources
     {
+        internal static readonly XNamespace A = "http://schemas.android.com/apk/res/android";
         readonly Dictionary<int, string[]> names = new Dictionary<int, string[]>(); // id -> kind, name
         readonly Dictionary<string, string> strings = new Dictionary<string, string>();
         readonly string folder;
@@ -432,6 +433,9 @@ namespace Android
                 if (entry.Value[0] == kind && entry.Value[1] == name && entry.Value[2] == "app") return entry.Key;
             throw new DeviceException("no " + kind + " resource named " + name);
         }
+
+        /// <summary>The id that an "@+id/NAME" or "@id/NAME" attribute names.</summary>
+        internal int IdOf(string reference) { return Id("Id", reference.Substring(reference.IndexOf('/') + 1)); }
 
         string[] Entry(int id, string kind)
         {

@@ -137,7 +137,6 @@ namespace Android.Preferences
     /// <summary>Shows the EditTextPreferences of an xml resource; the device's "type KEY TEXT" edits one.</summary>
     public class PreferenceActivity : Android.App.Activity
     {
-        static readonly XNamespace A = "http://schemas.android.com/apk/res/android";
         internal readonly List<string[]> Preferences = new List<string[]>(); // key, title, default
 
         public PreferenceManager PreferenceManager { get; } = new PreferenceManager();
@@ -146,7 +145,7 @@ namespace Android.Preferences
         {
             var resources = Device.Current.Resources;
             foreach (var e in resources.Xml(preferencesResId, "xml").Root.Descendants().Where(d => d.Name.LocalName == "EditTextPreference"))
-                Preferences.Add(new[] { (string)e.Attribute(A + "key"), resources.Text((string)e.Attribute(A + "title")), resources.Text((string)e.Attribute(A + "defaultValue")) });
+                Preferences.Add(new[] { (string)e.Attribute(Resources.A + "key"), resources.Text((string)e.Attribute(Resources.A + "title")), resources.Text((string)e.Attribute(Resources.A + "defaultValue")) });
         }
 
         internal Android.Content.SharedPreferences Store

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Widget;
+using static Android.Resources;
 
 namespace Android.Views
 {
@@ -44,7 +45,6 @@ namespace Android.Views
 
     public class LayoutInflater
     {
-        static readonly XNamespace A = "http://schemas.android.com/apk/res/android";
 
         public static LayoutInflater From(Context context) { return new LayoutInflater(); }
 
@@ -71,7 +71,7 @@ namespace Android.Views
                     break;
             }
             string id = (string)e.Attribute(A + "id");
-            if (id != null) view.Id = Device.Current.Resources.Id("Id", id.Substring(id.IndexOf('/') + 1));
+            if (id != null) view.Id = Device.Current.Resources.IdOf(id);
             if ((string)e.Attribute(A + "enabled") == "false") view.Enabled = false;
             string visibility = (string)e.Attribute(A + "visibility");
             if (visibility != null) view.Visibility = visibility == "gone" ? ViewStates.Gone : visibility == "invisible" ? ViewStates.Invisible : ViewStates.Visible;
@@ -122,7 +122,6 @@ namespace Android.Views
 
     public class MenuInflater
     {
-        static readonly XNamespace A = "http://schemas.android.com/apk/res/android";
         internal MenuInflater(Context context) { }
 
         public void Inflate(int menuRes, IMenu menu)
@@ -130,7 +129,7 @@ namespace Android.Views
             foreach (var item in Device.Current.Resources.Xml(menuRes, "menu").Root.Elements("item"))
             {
                 string id = (string)item.Attribute(A + "id");
-                ((Menu)menu).Add(Device.Current.Resources.Id("Id", id.Substring(id.IndexOf('/') + 1)),
+                ((Menu)menu).Add(Device.Current.Resources.IdOf(id),
                     Device.Current.Resources.Text((string)item.Attribute(A + "title")));
             }
         }
