@@ -66,7 +66,7 @@ namespace PrisaVio.Tests
                 Assert.Contains("txtMPIN [TextView] \"Your PIN: 4321#\"", screen);
 
                 phone.Send("pick spnLocalAcssNm 2");
-                Assert.Contains("INTENT android.intent.action.CALL data=tel:+49 30 5555 0103,,4321#", phone.Send("tap btnDialIn"));
+                Assert.Contains("INTENT android.intent.action.CALL data=tel:+49 30 5555 0103,,4321%23", phone.Send("tap btnDialIn"));
                 phone.Send("back");
                 Assert.Contains("  > 2: Germany (+49 30 5555 0103)", phone.Send("row settings_list 3"));
             }

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using CommonServices.SelvabexServiceUser;
 using Xunit;
 
@@ -47,6 +48,15 @@ namespace PrisaVio.Tests
                 Assert.Contains("[dialog] Group dial-out: The service is calling the participants. [OK]", screen);
                 Assert.Equal(new[] { "CALL +44 7700 900001", "CALL +46 70 555 0301", "CALL +44 7700 900002" }, Calls(server));
             }
+        }
+
+        [Fact]
+        public void TheAddressBookIsListedWhenTheAccountHasNoContactToDial()
+        {
+            string noNumbers = Regex.Replace(AccountsFile.Shipped, @"(?m)^(contact: [^|]*\|[^|]*\|)[^|]*\|", "$1  |").Replace("Project Team | 1,2,3", "Project Team |");
+            using (var server = new ServerFixture(AccountsFile.Write(noNumbers)))
+            using (var phone = Open(server))
+                Assert.Contains("    0: Frida Gran | [ ]\n    1: Gus Hale | [ ]\n", phone.Screen.Replace("\r", ""));
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace PrisaVio.Tests
                 Assert.InRange((begin - before).TotalMinutes, 9, 25);
                 Assert.Equal(30, (end - begin).TotalMinutes, 3);
                 Assert.Contains("  allDay=False\n", screen);
-                Assert.Contains("  eventLocation=Web conference / Meeting ID: 123-456-789 / PIN: 8765#\n", screen);
+                Assert.Contains("  eventLocation=Web / Meeting ID: 123-456-789 / PIN: 8765#\n", screen);
                 Assert.Contains("enter the meeting ID 123-456-789.", screen);
                 Assert.Contains("\n        United Kingdom: +44 20 7946 0101\n        United Kingdom Wideband: +44 20 7946 0102\n    Other numbers:", screen);
                 Assert.Contains("PIN: 8765#", screen);

@@ -69,11 +69,13 @@ namespace PrisaVio.Tests
                 Assert.StartsWith("== Login ==", phone.Send("press OK"));
 
                 phone.SetServer("http://127.0.0.1:" + ServerFixture.FreePort());
-                Assert.Contains("[dialog] Request failed: Could not connect to the server.", phone.Send("tap Login_btnLogin"));
+                Assert.Contains("[dialog] Login failed: Could not connect to the server.", phone.Send("tap Login_btnLogin"));
                 phone.Send("press OK");
 
                 phone.SetServer("");
-                Assert.Contains("[dialog] Login failed: No server is set. Enter the server in Settings. [OK]", phone.Send("tap Login_btnLogin"));
+                screen = phone.Send("tap Login_btnLogin");
+                Assert.Contains("[dialog] Login failed: No server is set. Enter the server in Settings. [OK]", screen);
+                Assert.DoesNotContain("The e-mail or password is not valid.", screen);
             }
         }
 

@@ -40,7 +40,7 @@ namespace PrisaVio.Tests
                 Assert.StartsWith("== Weekly sync ==", screen);
                 Assert.Contains("JoinAudio_lblNumber [TextView] \"Number: +442079460999\"", screen);
                 Assert.Contains("JoinAudio_lblPin [TextView] \"PIN: 1234#\"", screen);
-                Assert.Contains("INTENT android.intent.action.CALL data=tel:+442079460999,,1234#\n", phone.Send("tap JoinAudio_btnJoin").Replace("\r", ""));
+                Assert.Contains("INTENT android.intent.action.CALL data=tel:+442079460999,,1234%23\n", phone.Send("tap JoinAudio_btnJoin").Replace("\r", ""));
             }
         }
 

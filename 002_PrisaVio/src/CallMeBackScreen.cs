@@ -40,7 +40,8 @@ namespace PrisaVio
 			if (!string.IsNullOrWhiteSpace(SessionData.MyPersistantData.MyNumber)) {
 				// The saved index overrides the starred default, but only when a number was saved
 				// too.
-				this.selectedCountryCodeIndex = SessionData.MyPersistantData.MyCountryCodeIndex;
+				if (SessionData.MyPersistantData.MyCountryCodeIndex < this.countryCodes.Length)
+					this.selectedCountryCodeIndex = SessionData.MyPersistantData.MyCountryCodeIndex;
 				txtNumber.Text = SessionData.MyPersistantData.MyNumber;
 			}
 			else{
@@ -142,7 +143,7 @@ namespace PrisaVio
 			}
 			
 			// A saved index wins over the '*' default, and it must still fall within the list.
-			if (SessionData.MyPersistantData.MyCountryCodeIndex != -1) {
+			if (SessionData.MyPersistantData.MyCountryCodeIndex != -1 && SessionData.MyPersistantData.MyCountryCodeIndex < codes.Length) {
 				this.selectedCountryCodeIndex = SessionData.MyPersistantData.MyCountryCodeIndex;
 			}
 		}

@@ -49,7 +49,8 @@ namespace PrisaVio
 		{
 			ViewHolder viewHolder;
 			
-			if (convertView == null)
+			// A recycled row of the other kind (with or without a subtitle) is not reused.
+			if (convertView == null || (((ViewHolder)convertView.GetTag(parent.Id)).txtSubTitle == null) != itemsList[position].SingleRow)
 			{
 				viewHolder = new ViewHolder();
 				

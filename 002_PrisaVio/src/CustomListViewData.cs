@@ -22,7 +22,7 @@ namespace PrisaVio
 	    public int CompareTo(object obj)
 	    {
 	        CustomListViewData o = (CustomListViewData)obj;
-	        return this.Title.CompareTo(o.Title);
+	        return string.Compare(this.Title, o.Title);
 	    }
 	}
 }

@@ -39,6 +39,7 @@ namespace PrisaVio
 			spnLocalAcssNm.Adapter = dataAdapter;
 			
 			Button btnDialIn = FindViewById<Button>( Resource.Id.btnDialIn );
+			btnDialIn.Enabled = this.localAccssNumbers.Length > 0;
 			btnDialIn.Click += new System.EventHandler((object sender, System.EventArgs e) => 
 			{
 				HandleDialIn();
@@ -60,9 +61,10 @@ namespace PrisaVio
 			SessionData.MyPersistantData.MyMeetingRoomNumber = SessionData.MyPersistantData.NumberInfo.UserNumbers[this.spnLocalAcssNm.SelectedItemPosition].VisualDDI;
 			PersistentData.Save(this);
 			Intent intent = new Intent(Intent.ActionCall);    
-			// Each ',' is a dialer pause, so ",," waits before sending the PIN and '#'.
+			// Each ',' is a dialer pause, so ",," waits before sending the PIN and '#'; the '#' is
+			// encoded, or the URI would take it for the start of a fragment and drop it.
 			intent.SetData(Android.Net.Uri.Parse("tel:" + SessionData.MyPersistantData.NumberInfo.UserNumbers[this.spnLocalAcssNm.SelectedItemPosition].VisualDDI
-			                         + ",," + SessionData.MyPersistantData.PermanentRoomDetails.MPIN +"#"));
+			                         + ",," + Android.Net.Uri.Encode(SessionData.MyPersistantData.PermanentRoomDetails.MPIN +"#")));
 			this.StartActivity(intent);
 		}
 	}

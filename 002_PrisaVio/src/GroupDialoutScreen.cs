@@ -116,34 +116,34 @@ namespace PrisaVio
 						originalList.Add(cldContact);
 					}
 				}
+			}
+
+			ICursor cursor = null;
+			try
+			{
+				cursor = GetContacts();
+				int colDisplayName = cursor.GetColumnIndex (ContactsContract.ContactsColumns.DisplayName);
+				string DisplayName = string.Empty;
+				while (cursor.MoveToNext ())
+				{					
+					string LookupKey = string.Empty;
 				
-				ICursor cursor = null;
-				try
-				{
-					cursor = GetContacts();
-					int colDisplayName = cursor.GetColumnIndex (ContactsContract.ContactsColumns.DisplayName);
-					string DisplayName = string.Empty;
-					while (cursor.MoveToNext ())
-					{					
-						string LookupKey = string.Empty;
+					int colLookupKey = cursor.GetColumnIndex (ContactsContract.Contacts.InterfaceConsts.LookupKey);
+					LookupKey = cursor.GetString (colLookupKey);
+										
+					CustomListViewData cldContact = new CustomListViewData();
+					cldContact.Selected = false;
+					cldContact.Data = null;
+					cldContact.Title = cursor.GetString (colDisplayName);
+					cldContact.LookupKey = LookupKey;
 					
-						int colLookupKey = cursor.GetColumnIndex (ContactsContract.Contacts.InterfaceConsts.LookupKey);
-						LookupKey = cursor.GetString (colLookupKey);
-											
-						CustomListViewData cldContact = new CustomListViewData();
-						cldContact.Selected = false;
-						cldContact.Data = null;
-						cldContact.Title = cursor.GetString (colDisplayName);
-						cldContact.LookupKey = LookupKey;
-						
-						originalList.Add(cldContact);
-					}
+					originalList.Add(cldContact);
 				}
-				finally 
-				{
-					if (cursor != null)
-						cursor.Close();
-				}
+			}
+			finally 
+			{
+				if (cursor != null)
+					cursor.Close();
 			}
 			
 			originalList.Sort();
@@ -167,7 +167,8 @@ namespace PrisaVio
 				ContactsContract.Contacts.InterfaceConsts.Id, 
 				ContactsContract.ContactsColumns.DisplayName, 
 				ContactsContract.Contacts.InterfaceConsts.LookupKey };
-			return ManagedQuery (uri, projection, null, null, null);
+			// A plain query, not a managed one: LoadNums closes the cursor itself.
+			return ContentResolver.Query (uri, projection, null, null, null);
 		}
 		
 		private void onRowSelected(int position, bool selected)
@@ -369,7 +370,7 @@ namespace PrisaVio
 			{
 				if (originalList[n].Data == null)
 				{
-					if (originalList[n].Title.ToLower().Contains (filter.ToLower()))
+					if ((originalList[n].Title ?? string.Empty).ToLower().Contains (filter.ToLower()))
 						searchResults.Add (originalList[n]);
 				}
 				else

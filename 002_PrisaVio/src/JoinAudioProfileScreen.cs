@@ -75,7 +75,8 @@ namespace PrisaVio
 				
 				// Add new profile option selected
 				case Resource.Id.AddEdit_Add:
-					DoEditProfile ();
+					AddAudioProfileScreen.currentMode = AddAudioProfileScreen.Mode.Add;
+					StartActivity(typeof(AddAudioProfileScreen));
 					return true;
 	    		
 				default:
@@ -87,7 +88,7 @@ namespace PrisaVio
 		{
 			Intent callIntent = new Intent(Intent.ActionCall); 
 			callIntent.SetData(Uri.Parse("tel:" + Meeting.Number 
-				+ ",," + Meeting.Pin));
+				+ ",," + Uri.Encode(Meeting.Pin)));
 			StartActivity(callIntent); 
 		}
 		

@@ -112,6 +112,7 @@ namespace PrisaVio
 			// The display of this error is called on the UI thread after the call to InitIntegration is called.
 			// If we just called show error we would get an InvalidOperationException stating could not load Type
 			Action showError = null;
+			getProfileResult = null;
 			
 			if (!SessionData.InitIntegrationService(this, out networkError))
 			{
@@ -142,7 +143,7 @@ namespace PrisaVio
 					errorMessage = Resource.String.SERVICE_NOT_AVAILABLE;
 				}
 				
-				Alert.ShowError (this, errorMessage, Resource.String.DIALOUT_REQUEST_FAILED, false, null);
+				Alert.ShowError (this, errorMessage, Resource.String.LOGIN_FAILED, false, null);
 			}
 			else
 			{
@@ -195,7 +196,7 @@ namespace PrisaVio
 				}		
 				else
 				{
-					Alert.ShowError (this, Resource.String.PIN_NOT_FOUND, Resource.String.LOGIN_FAILED, false, null);
+					Alert.ShowError (this, Resource.String.SERVICE_NOT_AVAILABLE, Resource.String.LOGIN_FAILED, false, null);
 				}
 			}
 		}

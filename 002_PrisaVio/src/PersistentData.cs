@@ -46,8 +46,14 @@ namespace PrisaVio
 				{
 					IFormatter formatter = new BinaryFormatter();
 
-					SessionData.AllUsersPersistantData = (PersistentData)formatter.Deserialize(publicStream);
-					publicStream.Close();	
+					try
+					{
+						SessionData.AllUsersPersistantData = (PersistentData)formatter.Deserialize(publicStream);
+					}
+					finally
+					{
+						publicStream.Close();
+					}
 					DecryptFields();
 				}
 				
@@ -83,9 +89,15 @@ namespace PrisaVio
 				Stream publicStream = context.OpenFileOutput(SessionData.PersistentStoreDataKey, FileCreationMode.Private);
 				IFormatter formatter = new BinaryFormatter();
 				EncryptFields();
-				formatter.Serialize(publicStream, SessionData.AllUsersPersistantData);
-				publicStream.Close();			
-				DecryptFields();
+				try
+				{
+					formatter.Serialize(publicStream, SessionData.AllUsersPersistantData);
+				}
+				finally
+				{
+					publicStream.Close();
+					DecryptFields();
+				}
 			}
 			
 			catch

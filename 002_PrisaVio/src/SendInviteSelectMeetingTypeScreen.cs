@@ -176,7 +176,7 @@ namespace PrisaVio
 
                 } else {
                     desc = LocalStrings.GetString (Resource.String.MEETING_LOCATION_DETAILS_AUDIO_AND_WEB);
-                    intent.PutExtra ("eventLocation", LocalStrings.GetString (Resource.String.CUSTOM_WEB_DETAILS) + " / " + LocalStrings.GetString (Resource.String.ACCESS_CODE) + formattedMeetingID + " / " + LocalStrings.GetString (Resource.String.PPIN) + SessionData.MyPersistantData.PermanentRoomDetails.PPIN + "#");
+                    intent.PutExtra ("eventLocation", LocalStrings.GetString (Resource.String.WEB) + " / " + LocalStrings.GetString (Resource.String.ACCESS_CODE) + formattedMeetingID + " / " + LocalStrings.GetString (Resource.String.PPIN) + SessionData.MyPersistantData.PermanentRoomDetails.PPIN + "#");
                 }
 
                 // Tokens that do not appear in the chosen template are simply left untouched by

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Content.PM;
-using Android.Database;
 using Android.OS;
 using Android.Views;
 
@@ -60,11 +59,6 @@ namespace Android.App
         public void RunOnUiThread(Action action) { Device.Current.Post(action); }
 
         public void StartActivity(Type type) { StartActivity(new Intent(this, type)); }
-
-        public ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
-        {
-            return ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
-        }
     }
 
     public class Dialog

@@ -72,6 +72,8 @@ namespace Android.Net
         readonly string text;
         Uri(string text) { this.text = text; }
         public static Uri Parse(string uriString) { return new Uri(uriString); }
+        /// <summary>Percent-encodes every character but letters, digits and a few marks, as Android's Uri.encode.</summary>
+        public static string Encode(string s) { return System.Uri.EscapeDataString(s); }
         public override string ToString() { return text; }
     }
 }
