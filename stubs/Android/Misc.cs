@@ -72,7 +72,7 @@ namespace Android.Net
         readonly string text;
         Uri(string text) { this.text = text; }
         public static Uri Parse(string uriString) { return new Uri(uriString); }
-        /// <summary>Percent-encodes every character but letters, digits and a few marks, as Android's Uri.encode.</summary>
+        /// <summary>Percent-encodes every character but letters, digits and -._~ (Android's Uri.encode also keeps !'()*; the app encodes only PINs).</summary>
         public static string Encode(string s) { return System.Uri.EscapeDataString(s); }
         public override string ToString() { return text; }
     }
